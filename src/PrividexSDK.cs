@@ -718,39 +718,39 @@ namespace Com.SolvaLin
 		/// into callers and would not follow a change on the Java side until rebuilt.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("CONTAINS_REFERRER")]
-		public const string ContainsReferrer = (string) "containsReferrerKey";
+		public const string ContainsReferrer = "containsReferrerKey";
 
 		[global::Android.Runtime.RegisterAttribute ("DEEPLINK_URL")]
-		public const string DeeplinkUrl = (string) "deferred_deeplink_url";
+		public const string DeeplinkUrl = "deferred_deeplink_url";
 
 		[global::Android.Runtime.RegisterAttribute ("FIRST_LAUNCH_KEY")]
-		public const string FirstLaunchKey = (string) "prividexFirstLaunchKey";
+		public const string FirstLaunchKey = "prividexFirstLaunchKey";
 
 		[global::Android.Runtime.RegisterAttribute ("GOOGLE_INSTALL_CONTAINS_REFERRER")]
-		public const string GoogleInstallContainsReferrer = (string) "prividexGoogleInstallContainsReferrerKey";
+		public const string GoogleInstallContainsReferrer = "prividexGoogleInstallContainsReferrerKey";
 
 		[global::Android.Runtime.RegisterAttribute ("GOOGLE_INSTALL_REFERRAL_CLICK_TS")]
-		public const string GoogleInstallReferralClickTs = (string) "prividexGoogleInstallReferrerClickTs";
+		public const string GoogleInstallReferralClickTs = "prividexGoogleInstallReferrerClickTs";
 
 		[global::Android.Runtime.RegisterAttribute ("GOOGLE_INSTALL_REFERRAL_INSTALL_TS")]
-		public const string GoogleInstallReferralInstallTs = (string) "prividexGoogleInstallReferrerInstallTs";
+		public const string GoogleInstallReferralInstallTs = "prividexGoogleInstallReferrerInstallTs";
 
 		[global::Android.Runtime.RegisterAttribute ("GOOGLE_INSTALL_REFERRAL_KEY")]
-		public const string GoogleInstallReferralKey = (string) "prividexGoogleInstallReferrer";
+		public const string GoogleInstallReferralKey = "prividexGoogleInstallReferrer";
 
 		[global::Android.Runtime.RegisterAttribute ("GOOGLE_INSTALL_REFERRAL_SENT_KEY")]
-		public const string GoogleInstallReferralSentKey = (string) "prividexGoogleInstallReferrerSent";
+		public const string GoogleInstallReferralSentKey = "prividexGoogleInstallReferrerSent";
 
 		[global::Android.Runtime.RegisterAttribute ("INSTALL_PREFERENCE")]
-		public const string InstallPreference = (string) "prividexInstallPreferences";
+		public const string InstallPreference = "prividexInstallPreferences";
 
 		[global::Android.Runtime.RegisterAttribute ("REFERRAL_KEY")]
-		public const string ReferralKey = (string) "prividexInstallReferrer";
+		public const string ReferralKey = "prividexInstallReferrer";
 
 		[global::Android.Runtime.RegisterAttribute ("REFERRAL_SENT_KEY")]
-		public const string ReferralSentKey = (string) "prividexInstallReferrerSent";
+		public const string ReferralSentKey = "prividexInstallReferrerSent";
 
 		[global::Android.Runtime.RegisterAttribute ("PRIVIDEX_REFERENCE_ID")]
-		public const string PrividexReferenceId = (string) "prividexReferenceId";
+		public const string PrividexReferenceId = "prividexReferenceId";
 	}
 }

@@ -321,8 +321,7 @@ namespace Com.SolvaLin
 				__args [1] = new Android.Runtime.JValue (native_apiKey);
 				// TransferLocalRef hands the returned local ref to the wrapper, which then owns
 				// and releases it; deleting it again here would free it twice.
-				global::Com.SolvaLin.PrividexSDK __ret = global::Java.Lang.Object.GetObject<global::Com.SolvaLin.PrividexSDK> (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.SolvaLin.PrividexSDK> (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_apiKey);
 				// The context is kept alive for the same reason as the callback: only its raw
@@ -347,8 +346,7 @@ namespace Com.SolvaLin
 				__args [2] = new Android.Runtime.JValue (native_sharedSecret);
 				// If the Java method returns null, GetObject yields null, and callers must check
 				// for that before use.
-				global::Com.SolvaLin.PrividexSDK __ret = global::Java.Lang.Object.GetObject<global::Com.SolvaLin.PrividexSDK> (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.SolvaLin.PrividexSDK> (Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_apiKey);
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_sharedSecret);
